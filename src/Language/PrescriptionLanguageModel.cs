@@ -573,7 +573,7 @@ namespace Velranex.Prescription.Models.Language
             /// <summary>
             /// Gets or sets deletePrescription
             /// </summary>
-            public string DeletePrescription { get; set; } = nameof(BookingPrescription);
+            public string DeletePrescription { get; set; } = nameof(DeletePrescription);
 
             /// <summary>
             /// Gets or sets editPrescriptionRemark
@@ -909,7 +909,7 @@ namespace Velranex.Prescription.Models.Language
             /// <summary>
             /// Gets or sets prescriptionSubmitter.
             /// </summary>
-            public string PrescriptionSubmitter { get; set; } = nameof(PrescriptionEesztStatus);
+            public string PrescriptionSubmitter { get; set; } = nameof(PrescriptionSubmitter);
 
             /// <summary>
             /// Gets or sets prescriptionRemark.

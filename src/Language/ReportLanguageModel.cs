@@ -169,7 +169,7 @@ public class PrescriptionSelector {
 	public string RecipeNeakId { get; set; } = nameof(RecipeNeakId);
 	public string ReportableRecipes { get; set; } = nameof(ReportableRecipes);
 	public string PreviousRecipes { get; set; } = nameof(PreviousRecipes);
-	public string IncompleteRecipes { get; set; } = nameof(PreviousRecipes);
+	public string IncompleteRecipes { get; set; } = nameof(IncompleteRecipes);
 }
 
 /// <summary>
@@ -178,7 +178,7 @@ public class PrescriptionSelector {
 /// </summary>
 public class DecadeSelect {
 	public string ReportYear { get; set; } = nameof(ReportYear);
-	public string ReportMonth { get; set; } = nameof(ReportYear);
+	public string ReportMonth { get; set; } = nameof(ReportMonth);
 	public string SelectDecade { get; set; } = nameof(SelectDecade);
 	public string SelectDecadeType { get; set; } = nameof(SelectDecadeType);
 	public string Decade { get; set; } = nameof(Decade);
@@ -258,7 +258,7 @@ public class CreateReportForm {
 	public string Title { get; set; } = nameof(Title);
 	public string SelectedItem { get; set; } = nameof(SelectedItem);
 	public string SelectedItemCount { get; set; } = nameof(SelectedItemCount);
-	public string ReportDescription { get; set; } = nameof(SelectedItem);
+	public string ReportDescription { get; set; } = nameof(ReportDescription);
 }
 
 /// <summary>
