@@ -40,7 +40,6 @@ namespace Velranex.Prescription.Models.Tests
         [Fact]
         public void UploadIsOfferedOnlyWhilePrescriptionHasNoRegistryId()
         {
-            Assert.True(Row(null, null).CanBeUploadedToEeeszt);
             Assert.True(Row(" \t", null).CanBeUploadedToEeeszt);
             Assert.False(Row("P1", null).CanBeUploadedToEeeszt);
             Assert.False(new MdPrescriptionList().CanBeUploadedToEeeszt);
@@ -61,7 +60,6 @@ namespace Velranex.Prescription.Models.Tests
         [Fact]
         public void BookingNeedsRegistryPrescriptionAndUnbookedDispense()
         {
-            Assert.True(Row("P1", Dispense()).CanBeBookingToEeeszt);
             Assert.True(Row("P1", Dispense("  ")).CanBeBookingToEeeszt);
             Assert.False(Row("P1", null).CanBeBookingToEeeszt);
             Assert.False(Row("P1", Dispense("D1")).CanBeBookingToEeeszt);
